@@ -1,0 +1,85 @@
+using SharpGen.Runtime;
+
+namespace Vortice.Direct3D12
+{
+    // Wrapper types whose identifiers SharpGenModuleInitializer stores, each deriving from the
+    // wrapper of the interface it extends. Nothing in this library calls a member of them yet.
+    public class ID3D12CommandAllocator : ID3D12Pageable { }
+    public class ID3D12CommandList : ID3D12DeviceChild { }
+    public class ID3D12CommandQueue : ID3D12Pageable { }
+    public class ID3D12CommandSignature : ID3D12Pageable { }
+    public class ID3D12DSRDeviceFactory : ComObject { }
+    public class ID3D12DescriptorHeap : ID3D12Pageable { }
+    public class ID3D12Device : ID3D12Object { }
+    public class ID3D12Device1 : ID3D12Device { }
+    public class ID3D12Device10 : ID3D12Device9 { }
+    public class ID3D12Device11 : ID3D12Device10 { }
+    public class ID3D12Device12 : ID3D12Device11 { }
+    public class ID3D12Device13 : ID3D12Device12 { }
+    public class ID3D12Device14 : ID3D12Device13 { }
+    public class ID3D12Device2 : ID3D12Device1 { }
+    public class ID3D12Device3 : ID3D12Device2 { }
+    public class ID3D12Device4 : ID3D12Device3 { }
+    public class ID3D12Device5 : ID3D12Device4 { }
+    public class ID3D12Device6 : ID3D12Device5 { }
+    public class ID3D12Device7 : ID3D12Device6 { }
+    public class ID3D12Device8 : ID3D12Device7 { }
+    public class ID3D12Device9 : ID3D12Device8 { }
+    public class ID3D12DeviceChild : ID3D12Object { }
+    public class ID3D12DeviceConfiguration : ComObject { }
+    public class ID3D12DeviceConfiguration1 : ID3D12DeviceConfiguration { }
+    public class ID3D12DeviceFactory : ComObject { }
+    public class ID3D12DeviceRemovedExtendedData : ComObject { }
+    public class ID3D12DeviceRemovedExtendedData1 : ID3D12DeviceRemovedExtendedData { }
+    public class ID3D12DeviceRemovedExtendedData2 : ID3D12DeviceRemovedExtendedData1 { }
+    public class ID3D12DeviceRemovedExtendedDataSettings : ComObject { }
+    public class ID3D12DeviceRemovedExtendedDataSettings1 : ID3D12DeviceRemovedExtendedDataSettings { }
+    public class ID3D12DeviceRemovedExtendedDataSettings2 : ID3D12DeviceRemovedExtendedDataSettings1 { }
+    public class ID3D12DeviceTools : ComObject { }
+    public class ID3D12Fence : ID3D12Pageable { }
+    public class ID3D12Fence1 : ID3D12Fence { }
+    public class ID3D12GBVDiagnostics : ComObject { }
+    public class ID3D12GraphicsCommandList : ID3D12CommandList { }
+    public class ID3D12GraphicsCommandList1 : ID3D12GraphicsCommandList { }
+    public class ID3D12GraphicsCommandList10 : ID3D12GraphicsCommandList9 { }
+    public class ID3D12GraphicsCommandList2 : ID3D12GraphicsCommandList1 { }
+    public class ID3D12GraphicsCommandList3 : ID3D12GraphicsCommandList2 { }
+    public class ID3D12GraphicsCommandList4 : ID3D12GraphicsCommandList3 { }
+    public class ID3D12GraphicsCommandList5 : ID3D12GraphicsCommandList4 { }
+    public class ID3D12GraphicsCommandList6 : ID3D12GraphicsCommandList5 { }
+    public class ID3D12GraphicsCommandList7 : ID3D12GraphicsCommandList6 { }
+    public class ID3D12GraphicsCommandList8 : ID3D12GraphicsCommandList7 { }
+    public class ID3D12GraphicsCommandList9 : ID3D12GraphicsCommandList8 { }
+    public class ID3D12Heap : ID3D12Pageable { }
+    public class ID3D12Heap1 : ID3D12Heap { }
+    public class ID3D12LifetimeOwner : ComObject { }
+    public class ID3D12LifetimeTracker : ID3D12DeviceChild { }
+    public class ID3D12MetaCommand : ID3D12Pageable { }
+    public class ID3D12Object : ComObject { }
+    public class ID3D12Pageable : ID3D12DeviceChild { }
+    public class ID3D12PageableTools : ComObject { }
+    public class ID3D12PipelineLibrary : ID3D12DeviceChild { }
+    public class ID3D12PipelineLibrary1 : ID3D12PipelineLibrary { }
+    public class ID3D12PipelineState : ID3D12Pageable { }
+    public class ID3D12ProtectedResourceSession : ID3D12ProtectedSession { }
+    public class ID3D12ProtectedResourceSession1 : ID3D12ProtectedResourceSession { }
+    public class ID3D12ProtectedSession : ID3D12DeviceChild { }
+    public class ID3D12QueryHeap : ID3D12Pageable { }
+    public class ID3D12Resource : ID3D12Pageable { }
+    public class ID3D12Resource1 : ID3D12Resource { }
+    public class ID3D12Resource2 : ID3D12Resource1 { }
+    public class ID3D12RootSignature : ID3D12DeviceChild { }
+    public class ID3D12RootSignatureDeserializer : ComObject { }
+    public class ID3D12SDKConfiguration : ComObject { }
+    public class ID3D12SDKConfiguration1 : ID3D12SDKConfiguration { }
+    public class ID3D12ShaderCacheSession : ID3D12DeviceChild { }
+    public class ID3D12StateObject : ID3D12Pageable { }
+    public class ID3D12StateObjectProperties : ComObject { }
+    public class ID3D12StateObjectProperties1 : ID3D12StateObjectProperties { }
+    public class ID3D12SwapChainAssistant : ComObject { }
+    public class ID3D12Tools : ComObject { }
+    public class ID3D12Tools1 : ID3D12Tools { }
+    public class ID3D12VersionedRootSignatureDeserializer : ComObject { }
+    public class ID3D12VirtualizationGuestDevice : ComObject { }
+    public class ID3D12WorkGraphProperties : ComObject { }
+}
