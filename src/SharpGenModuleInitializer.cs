@@ -32,7 +32,7 @@ internal static class SharpGenModuleInitializer
         // A numbered interface gets its own identifier rather than reusing the one for the
         // interface it extends. Adding a new numbered wrapper therefore needs a new line of its
         // own.
-        SharpGen.Runtime.TypeDataStorage.Storage<global::Vortice.Direct3D12.Debug.ID3D12InfoQueue1>.Guid = new global::System.Guid("2852DD88-B484-4c0c-B6B1-671685E600E6");
+        SharpGen.Runtime.TypeDataStorage.Storage<global::Vortice.Direct3D12.Debug.ID3D12InfoQueue1>.Guid = new global::System.Guid("2852DD88-B484-4c0c-B6B1-67168500E600");
         SharpGen.Runtime.TypeDataStorage.Storage<global::Vortice.Direct3D12.ID3D12CommandQueue>.Guid = new global::System.Guid("0ec870a6-5d7e-4c22-8cfc-5baae07616ed");
         SharpGen.Runtime.TypeDataStorage.Storage<global::Vortice.Direct3D12.ID3D12DescriptorHeap>.Guid = new global::System.Guid("8EFB471D-616C-4f49-90F7-127BB763FA51");
         // Device1 through Device5 and Device7 through Device11 are registered in this run. Device6
@@ -45,7 +45,7 @@ internal static class SharpGenModuleInitializer
         SharpGen.Runtime.TypeDataStorage.Storage<global::Vortice.Direct3D12.ID3D12Device2>.Guid = new global::System.Guid("30baa41e-b15b-475c-a0bb-1af5c5b64328");
         SharpGen.Runtime.TypeDataStorage.Storage<global::Vortice.Direct3D12.ID3D12Device3>.Guid = new global::System.Guid("81dadc15-2bad-4392-93c5-101345c4aa98");
         SharpGen.Runtime.TypeDataStorage.Storage<global::Vortice.Direct3D12.ID3D12Device4>.Guid = new global::System.Guid("e865df17-a9ee-46f9-a463-3098315aa2e5");
-        SharpGen.Runtime.TypeDataStorage.Storage<global::Vortice.Direct3D12.ID3D12Device5>.Guid = new global::System.Guid("8b4f173b-2fea-4b80-8f58-43071a19b95d");
+        SharpGen.Runtime.TypeDataStorage.Storage<global::Vortice.Direct3D12.ID3D12Device5>.Guid = new global::System.Guid("8b4f173b-2fea-4b80-8f58-4307191ab95d");
         SharpGen.Runtime.TypeDataStorage.Storage<global::Vortice.Direct3D12.ID3D12Device7>.Guid = new global::System.Guid("5c014b53-68a1-4b9b-8bd1-dd6046b9358b");
         SharpGen.Runtime.TypeDataStorage.Storage<global::Vortice.Direct3D12.ID3D12Device8>.Guid = new global::System.Guid("9218e6bb-f944-4f7e-a75c-b1b2c7b701f3");
         SharpGen.Runtime.TypeDataStorage.Storage<global::Vortice.Direct3D12.ID3D12Device9>.Guid = new global::System.Guid("4c80e962-f032-4f60-bc9e-ebc2cfa1d83c");
